@@ -1,0 +1,45 @@
+using CentralProdutos.BaseDados.Entidades;
+using System;
+using System.Linq;
+using System.Web;
+
+namespace CentralProdutos.BaseDados.Negocio
+{
+    public class UsuarioNegocio
+    {
+        private BaseDados.CentralProdutosDataContext context = new CentralProdutosDataContext();
+
+        public USUARIO salvarUsuario(USUARIO obj)
+        {
+            try
+            {
+                if (obj.ID <= 0)
+                    context.Usuario.Add(obj);
+                else {
+
+                    var registro = context.Usuario.Where(c => c.ID == obj.ID).FirstOrDefault();
+                }
+
+
+                context.SaveChanges();
+                return obj;
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+
+        public USUARIO listarUsuario(string login, string senha)
+        {
+            try
+            {
+                return context.Usuario.Where(c => c.LOGIN == login).FirstOrDefault();
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+    }
+}
