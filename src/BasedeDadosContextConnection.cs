@@ -1,5 +1,6 @@
 using System;
 using System.Data.SQLite;
+using System.IO;
 using System.Web;
 
 namespace CentralProdutos.BaseDados
@@ -10,7 +11,7 @@ namespace CentralProdutos.BaseDados
         public static SQLiteConnection GetDatabaseConnection()
         {
             string path = AppDomain.CurrentDomain.BaseDirectory;
-            path = path + @"\BaseDados\" + "baseCentralProdutos.db";
+            path = Path.Combine(path, "BaseDados", "baseCentralProdutos.db");
             var cn = new SQLiteConnection("Data Source=" + path + ";Version = 3; New = False;Compress=True");
             cn.Open();
             return cn;

@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CentralProdutos.BaseDados.Entidades
+{
+    [Table("USUARIO")]
+    public class USUARIO
+    {
+        public int ID { get; set; }
+
+        public string LOGIN { get; set; }
+    }
+}
