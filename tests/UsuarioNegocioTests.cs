@@ -19,5 +19,15 @@ namespace CentralProdutos.BaseDados.Tests
             Assert.Equal(usuario.LOGIN, encontrado.LOGIN);
             Assert.Null(new UsuarioNegocio().listarUsuario(Guid.NewGuid().ToString(), null));
         }
+
+        [Fact]
+        public void UsuarioSalvoDeNovoGuardaONovoLogin()
+        {
+            var usuario = new UsuarioNegocio().salvarUsuario(new USUARIO { LOGIN = Guid.NewGuid().ToString() });
+            var alterado = new USUARIO { ID = usuario.ID, LOGIN = Guid.NewGuid().ToString() };
+            new UsuarioNegocio().salvarUsuario(alterado);
+
+            Assert.Equal(usuario.ID, new UsuarioNegocio().listarUsuario(alterado.LOGIN, null).ID);
+        }
     }
 }

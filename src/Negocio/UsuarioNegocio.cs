@@ -18,6 +18,7 @@ namespace CentralProdutos.BaseDados.Negocio
                 else {
 
                     var registro = context.Usuario.Where(c => c.ID == obj.ID).FirstOrDefault();
+                    context.Entry(registro).CurrentValues.SetValues(obj);
                 }
 
 
