@@ -10,14 +10,11 @@ namespace CentralProdutos.BaseDados.Tests
         [Fact]
         public void NovoUsuarioEEncontradoPeloLogin()
         {
-            var usuario = new USUARIO { LOGIN = Guid.NewGuid().ToString() };
+            var usuario = new USUARIO { LOGIN = Guid.NewGuid().ToString(), SENHA = "123" };
             new UsuarioNegocio().salvarUsuario(usuario);
 
-            var encontrado = new UsuarioNegocio().listarUsuario(usuario.LOGIN, null);
-
-            Assert.Equal(usuario.ID, encontrado.ID);
-            Assert.Equal(usuario.LOGIN, encontrado.LOGIN);
-            Assert.Null(new UsuarioNegocio().listarUsuario(Guid.NewGuid().ToString(), null));
+            Assert.Equal(usuario.ID, new UsuarioNegocio().listarUsuario(usuario.LOGIN, "123").ID);
+            Assert.Null(new UsuarioNegocio().listarUsuario(usuario.LOGIN, "321"));
         }
 
         [Fact]

@@ -8,5 +8,7 @@ namespace CentralProdutos.BaseDados.Entidades
         public int ID { get; set; }
 
         public string LOGIN { get; set; }
+
+        public string SENHA { get; set; }
     }
 }

@@ -35,7 +35,7 @@ namespace CentralProdutos.BaseDados.Negocio
         {
             try
             {
-                return context.Usuario.Where(c => c.LOGIN == login).FirstOrDefault();
+                return context.Usuario.Where(c => c.LOGIN == login && c.SENHA == senha).FirstOrDefault();
             }
             catch (Exception ex)
             {
