@@ -5,7 +5,7 @@ using System.Web;
 
 namespace CentralProdutos.BaseDados.Negocio
 {
-    public class UsuarioNegocio
+    public class UsuarioNegocio : IDisposable
     {
         private BaseDados.CentralProdutosDataContext context = new CentralProdutosDataContext();
 
@@ -41,6 +41,11 @@ namespace CentralProdutos.BaseDados.Negocio
             {
                 throw ex;
             }
+        }
+
+        public void Dispose()
+        {
+            context.Dispose();
         }
     }
 }
