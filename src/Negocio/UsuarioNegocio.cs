@@ -7,7 +7,7 @@ namespace CentralProdutos.BaseDados.Negocio
 {
     public class UsuarioNegocio : IDisposable
     {
-        private BaseDados.CentralProdutosDataContext context = new CentralProdutosDataContext();
+        private CentralProdutosDataContext context = new CentralProdutosDataContext();
 
         public USUARIO salvarUsuario(USUARIO obj)
         {
